@@ -3,6 +3,10 @@ using System;
 [Serializable]
 public partial class Controller : UnityEngine.MonoBehaviour
 {
+	public float force;
+
+	public bool simulateAccelerometer;
+
 	public Controller()
 	{
 		force = 1f;
@@ -41,6 +45,10 @@ public partial class Controller : UnityEngine.MonoBehaviour
 [Serializable]
 public partial class blackHole : UnityEngine.MonoBehaviour
 {
+	public UnityEngine.GameObject theShadow;
+
+	public UnityEngine.Transform spawnPoint;
+
 	public blackHole()
 	{
 	}
@@ -60,6 +68,8 @@ public partial class blackHole : UnityEngine.MonoBehaviour
 [Serializable]
 public partial class shadowFollow : UnityEngine.MonoBehaviour
 {
+	public UnityEngine.Transform theBall;
+
 	public shadowFollow()
 	{
 	}
