@@ -77,13 +77,11 @@ public partial class shadowFollow : UnityEngine.MonoBehaviour
 	public virtual void LateUpdate()
 	{
 		// Copies only x and z, keeping the shadow's own height on the floor.
-		float num = theBall.position.x;
 		UnityEngine.Vector3 vector = this.transform.position;
-		vector.x = num;
+		vector.x = theBall.position.x;
 		this.transform.position = vector;
-		float num3 = theBall.position.z;
 		UnityEngine.Vector3 vector2 = this.transform.position;
-		vector2.z = num3;
+		vector2.z = theBall.position.z;
 		this.transform.position = vector2;
 	}
 }
